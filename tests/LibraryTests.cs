@@ -5,6 +5,7 @@ using System;
 using System.Diagnostics;
 using Adup;
 using Common;
+using DownloadManager;
 using Newtonsoft.Json;
 using SysDiag;
 using Xunit;
@@ -19,6 +20,12 @@ namespace Tests
             DateTime time = NTPTimeHelper.ValidateTime;
             Assert.Equal(DateTimeKind.Local, time.Kind);
             Assert.InRange(time, Process.GetCurrentProcess().StartTime, DateTime.Now);
+        }
+
+        [Fact]
+        public void VersionIsTheAssemblyVersion()
+        {
+            Assert.Equal("1.0.0.0", DownloaderHelperV5.Version);
         }
 
         [Fact]

@@ -21,5 +21,10 @@ namespace DownloadManager
         /// assigned only in a static initializer or constructor.
         /// </summary>
         public static string Version { get; }
+
+        static DownloaderHelperV5()
+        {
+            Version = typeof(DownloaderHelperV5).Assembly.GetName().Version.ToString();
+        }
     }
 }
