@@ -3,6 +3,7 @@
  * map, a child process handle, diagnostic data, a named-pipe client, a flag and two position
  * counters.
  */
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net.Sockets;
@@ -33,5 +34,10 @@ namespace LscShim
         private static string lscInstallFilePath;
         private static int _currModulePos;
         private static int _currDevicePos;
+
+        private static void Main()
+        {
+            Console.WriteLine("LSB running: " + _isLsbRunning);
+        }
     }
 }

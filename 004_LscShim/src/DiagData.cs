@@ -1,0 +1,9 @@
+/*
+ * The diagnostic data that Program holds; none of its members is called yet.
+ */
+namespace LscShim
+{
+    internal class DiagData
+    {
+    }
+}
